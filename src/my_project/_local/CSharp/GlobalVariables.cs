@@ -32,20 +32,20 @@ namespace GlobalVariablesNamespace
                 }
             }
         }
-        internal static bool SetIfChanged<T>(T value, ref T newValue)
+        internal static bool SetIfChanged<T>(T value, ref T currentValue)
         {
-            if (value == null && newValue == null)
+            if (value == null && currentValue == null)
             {
                 return false;
             }
-            if (value == null && newValue != null)
+            if (value == null && currentValue != null)
             {
-                newValue = default(T);
+                currentValue = default(T);
                 return true;
             }
-            if (!value.Equals(newValue))
+            if (!value.Equals(currentValue))
             {
-                newValue = value;
+                currentValue = value;
                 return true;
             }
             return false;
